@@ -1,0 +1,3 @@
+<%@ Page Language="C#" %>
+<% new ZSServerNet.Server(); %>
+<p>zsserver printed nothing.</p>
